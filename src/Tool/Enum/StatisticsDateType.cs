@@ -1,0 +1,10 @@
+namespace QuaviNia.XTime.Tool.Enum
+{
+    public enum StatisticsDateType
+    {
+        Day,
+        Week,
+        Month,
+        Year
+    }
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Tool
+{
+    public class ToolApplicationModule : AbpModule
+    {
+    }
+}
